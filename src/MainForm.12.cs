@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using BSE.Windows.Forms;
 
 namespace GL300MT
 {

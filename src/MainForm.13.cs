@@ -2,13 +2,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Resources;
-using GL300MT.Component;
 
 using GV200MT;
-using Common;
 using System.Net.Sockets;
 using System.Management;
-using CController;
 using System.Configuration;
 
 namespace GL300MT

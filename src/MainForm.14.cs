@@ -15,25 +15,8 @@ namespace GL300MT
 {
     public partial class MainForm : Form
     {
-        #region Connect Via GSM
-        /// <summary>
-        /// Outcome of sending data when connected via GSM; it has three values rather than a bool,
-        /// so FAILED is distinct from FALSE.
-        /// </summary>
-        public enum SENDDATA_RESULT
-        {
-            FALSE,
-            TRUE,
-            FAILED,
-        }
-
-        #endregion
-
         //Define for ModuleConfigData
         public delegate void delegateEventCmd(object sender, EventArgs e);
         public delegate void delegateEventUDF(object sender, EventArgs e);
-
-        //for update status
-        public delegate void delegateUpdateStatus(object status, object parm, object parm2);
     }
 }

@@ -9,7 +9,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
-using Torvanor_GL200_Manage_Tool_CSharp.Properties;
+using GL300MT.Properties;
 using WinProtocol.Protocols;
 
 namespace GL300MT

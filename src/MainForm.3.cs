@@ -192,13 +192,6 @@ namespace GL300MT
                                                         atLastCommand != null && atLastCommand.Status == CommandStatus.Executing ? atLastCommand.Text : "N/A", Queue_ATCs.Count);
         }
         
-        enum SENDDATA_RESULT
-        {
-            FALSE,
-            TRUE,
-            FAILED,
-        }
-
         /// <summary>
         /// Each tick either counts down the running command or starts the next queued one, never
         /// both. While bExecuting, the countdown runs one step per tick, so a command times out

@@ -8,7 +8,6 @@ using System.Timers;
 using System.Windows.Forms;
 using BSE.Windows.Forms;
 using IPAddressControlLib;
-using Torvanor_GL300_Manage_Tool.Class;
 namespace GL300MT
 {
     public partial class MainForm : Form

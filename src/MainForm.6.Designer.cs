@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
-using GL300MT.Component;
 using System.Xml.Serialization;
 using GV200MT.Component;
 

@@ -1,12 +1,8 @@
-using Lasso;
 using Microsoft.Win32;
-using Mono.Tools;
 using System;
 using System.Collections.Generic;
 using System.Management;
 using System.Windows.Forms;
-using UICommon.Widget;
-using UpdateType = GL300MT.DataCenter.UpdateType;
 using BSE.Windows.Forms;
 
 namespace GL300MT

@@ -1,3 +1,4 @@
+using BSE.Windows.Forms;
 namespace GL300MT
 {
 	public partial class MainForm : System.Windows.Forms.Form

@@ -46,7 +46,8 @@ namespace GL300MT
         public string[] Command;
         public string SingleCommand;
         public CommandStep Step;
-        public CommandStatus Status;
+        /// <summary>A new command counts as executing: replies reach only a command in that state.</summary>
+        public CommandStatus Status = CommandStatus.Executing;
         public CommandStatus CmdStatus;
         public string SendTime = "";
         public object Obj;

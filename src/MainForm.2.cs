@@ -310,17 +310,20 @@ namespace GL300MT
             spCOM.Encoding = System.Text.Encoding.ASCII;
             // Setting this to 1 fires DataReceived for every byte that arrives. The parser puts
             // the sentences back together.
-            spCOM.ReceivedBytesThreshold = 1;
+            if (!SerialPortPump.OnMono)
+                spCOM.ReceivedBytesThreshold = 1;
             // WriteLine ends each command with CR only.
             spCOM.NewLine = "\r";
             spCOM.RtsEnable = true;
             spCOM.DtrEnable = true;
-            spCOM.DiscardNull = true;
+            if (!SerialPortPump.OnMono)
+                spCOM.DiscardNull = true;
             spCOM.DataReceived += new SerialDataReceivedEventHandler(spCOM_DataReceived);
             try
             {
                 m_IsTryToClosePort = false;
                 spCOM.Open();
+                SerialPortPump.Start(spCOM);
                 if (!spCOM.IsOpen)
                 {
                     spCOM = null;

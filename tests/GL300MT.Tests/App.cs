@@ -1,0 +1,123 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GL300MT.Tests
+{
+    /// <summary>
+    /// Runs the program as Program.Main starts it, on a UI thread of its own, and reaches its
+    /// windows and controls by name. Optionally starts the device stand-in on a pseudo-terminal.
+    /// </summary>
+    public sealed class App : IDisposable
+    {
+        public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
+        private readonly Thread ui;
+        private Process device;
+        public string Port;
+
+        public App(bool withDevice = true, string deviceArguments = "")
+        {
+            if (withDevice)
+                StartDevice(deviceArguments);
+            ui = new Thread(() => typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+        }
+
+        public MainForm Main
+        {
+            get { return (MainForm)Application.OpenForms["MainForm"]; }
+        }
+
+        public bool Closed
+        {
+            get { return !ui.IsAlive; }
+        }
+
+        private void StartDevice(string arguments)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "gl300mt-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            Port = Path.Combine(folder, "ttyUSB0");
+            device = Process.Start(new ProcessStartInfo("socat",
+                string.Format("pty,raw,echo=0,link={0} \"{1}\"", Port, ("EXEC:python3 " + Path.Combine(Root, "stubs/device/device.py") + " " + arguments).Trim()))
+            { UseShellExecute = false });
+            WaitFor(() => File.Exists(Port), "the device's pty");
+        }
+
+        /// <summary>Waits for a window of the given name to open and returns it.</summary>
+        public Form Window(string name, int seconds = 60)
+        {
+            Form form = null;
+            WaitFor(() => (form = OnUi(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == name && f.Visible))) != null, name, seconds);
+            return form;
+        }
+
+        /// <summary>Answers the connection dialog that opens at start with the stand-in's port.</summary>
+        public App Connect()
+        {
+            Form dialog = Window("ConnectionSetting");
+            OnUi(() =>
+            {
+                dialog.Controls.Find("CB_COMPort", true)[0].Text = Port;
+                ((Button)dialog.Controls.Find("BTN_OK", true)[0]).PerformClick();
+            });
+            WaitFor(() => OnUi(() => Main != null && Main.Visible && Status.Contains("IMEI is 8")), "the connection");
+            return this;
+        }
+
+        /// <summary>The status bar's text on the port, IMEI and versions.</summary>
+        public string Status
+        {
+            get { return OnUi(() => Main.Controls.OfType<StatusStrip>().First().Items["TSSB_CurrentStatus"].Text); }
+        }
+
+        public T Find<T>(string name) where T : Control
+        {
+            return OnUi(() => Main.Controls.Find(name, true).OfType<T>().FirstOrDefault());
+        }
+
+        public T OnUi<T>(Func<T> function)
+        {
+            Form any = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated);
+            return any == null ? default(T) : (T)any.Invoke(function);
+        }
+
+        public void OnUi(Action action)
+        {
+            OnUi(() => { action(); return true; });
+        }
+
+        public static void WaitFor(Func<bool> condition, string what, int seconds = 60)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!condition())
+            {
+                if (DateTime.Now > end)
+                    throw new TimeoutException("waiting for " + what);
+                Thread.Sleep(100);
+            }
+        }
+
+        public void Dispose()
+        {
+            if (!Closed)
+                OnUi(() => { foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToArray()) form.Close(); });
+            ui.Join(30000);
+            // Mono keeps a form that closed itself while loading in OpenForms; the next program
+            // run in this process must not find it there.
+            MethodInfo remove = typeof(FormCollection).GetMethod("Remove", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (Form stale in Application.OpenForms.Cast<Form>().Where(f => f.IsDisposed).ToArray())
+                remove.Invoke(Application.OpenForms, new object[] { stale });
+            if (device != null && !device.HasExited)
+                device.Kill();
+        }
+    }
+}

@@ -955,8 +955,9 @@ namespace GL300MT
                             break;
                     }
                 }
-                // An external listener replaces the prompts and is given every status update.
-                if (c != null)
+                // An external listener replaces the prompts and is given every status that ends a
+                // command; the batch handlers count each of those once.
+                if (c != null && cmdStatus != CommandStatus.Executing)
                     c(atLastCommand, cmdStatus);
                 this.bExecuting = (cmdStatus == CommandStatus.Executing);
             }

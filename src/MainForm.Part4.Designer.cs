@@ -241,7 +241,7 @@ namespace GL300MT
             //
             // label230
             //
-            this.label230.Location = new System.Drawing.Point(143, 14);
+            this.label230.Location = new System.Drawing.Point(148, 14);
             this.label230.Name = "label230";
             this.label230.Size = new System.Drawing.Size(600, 15);
             this.label230.TabIndex = 11;
@@ -253,9 +253,9 @@ namespace GL300MT
             this.label54.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label54.Location = new System.Drawing.Point(12, 14);
             this.label54.Name = "label54";
-            this.label54.Size = new System.Drawing.Size(125, 15);
+            this.label54.Size = new System.Drawing.Size(130, 15);
             this.label54.TabIndex = 10;
-            this.label54.Text = "Quick Start Setting";
+            this.label54.Text = "Quick Start Settings";
             //
             // TP_GTSRI
             //
@@ -613,7 +613,7 @@ namespace GL300MT
             //
             // label231
             //
-            this.label231.Location = new System.Drawing.Point(218, 14);
+            this.label231.Location = new System.Drawing.Point(248, 14);
             this.label231.Name = "label231";
             this.label231.Size = new System.Drawing.Size(600, 15);
             this.label231.TabIndex = 11;
@@ -625,9 +625,9 @@ namespace GL300MT
             this.label232.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label232.Location = new System.Drawing.Point(12, 14);
             this.label232.Name = "label232";
-            this.label232.Size = new System.Drawing.Size(200, 15);
+            this.label232.Size = new System.Drawing.Size(230, 15);
             this.label232.TabIndex = 10;
-            this.label232.Text = "Server Registration Information";
+            this.label232.Text = "Backend Server Register Information";
             //
             // TP_GTBSI
             //

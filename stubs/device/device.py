@@ -14,7 +14,6 @@ parser.add_argument('--imei', default='860000000000001')
 options = parser.parse_args()
 
 password = options.password
-device_name = options.subedition.split('A')[0]
 stored = {}       # command name -> the fields written after the password
 geofences = {}    # GEOID -> the 14 fields of that geofence
 commands = {}     # stored command id -> command string
@@ -26,7 +25,8 @@ def send(*lines):
 
 
 def header(name):
-    return '+%s:%s,%s' % (name, device_name, options.imei)
+    # A read answer starts with the protocol version and the IMEI.
+    return '+%s:300100,%s' % (name, options.imei)
 
 
 def write(name, fields):

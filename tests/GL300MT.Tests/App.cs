@@ -79,6 +79,66 @@ namespace GL300MT.Tests
             get { return OnUi(() => Main.Controls.OfType<StatusStrip>().First().Items["TSSB_CurrentStatus"].Text); }
         }
 
+        /// <summary>Opens a page through its link in the navigation list.</summary>
+        public void Navigate(string page)
+        {
+            LinkLabel link = Find<LinkLabel>("LL_" + page);
+            OnUi(() => typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) }));
+        }
+
+        /// <summary>Clicks a button, or a tool bar or menu item, of the main window by name.</summary>
+        public void Click(string name)
+        {
+            OnUi(() =>
+            {
+                Button button = Main.Controls.Find(name, true).OfType<Button>().FirstOrDefault();
+                if (button != null)
+                    button.PerformClick();
+                else
+                    ((ToolStripItem)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Main)).PerformClick();
+            });
+        }
+
+        public void Set(string name, object value)
+        {
+            OnUi(() =>
+            {
+                Control control = Main.Controls.Find(name, true)[0];
+                if (control is CheckBox)
+                    ((CheckBox)control).Checked = (bool)value;
+                else if (control is NumericUpDown)
+                    ((NumericUpDown)control).Value = Convert.ToDecimal(value);
+                else if (control is ComboBox && value is int)
+                    ((ComboBox)control).SelectedIndex = (int)value;
+                else
+                    control.Text = (string)value;
+            });
+        }
+
+        public string Text(string name)
+        {
+            return OnUi(() => Main.Controls.Find(name, true)[0].Text);
+        }
+
+        /// <summary>Waits for the next result prompt, closes it and returns its message.</summary>
+        public string Prompt(int seconds = 120)
+        {
+            Form prompt = Window("GVMessageBox", seconds);
+            return OnUi(() =>
+            {
+                string message = prompt.Controls.Find("LB_Content", true)[0].Text;
+                prompt.Close();
+                return message;
+            });
+        }
+
+        /// <summary>The operation log: each row's text and result column.</summary>
+        public string[] Log()
+        {
+            return OnUi(() => Find<ListView>("LV_ATLog").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + ": " + i.SubItems[3].Text).ToArray());
+        }
+
         public T Find<T>(string name) where T : Control
         {
             return OnUi(() => Main.Controls.Find(name, true).OfType<T>().FirstOrDefault());

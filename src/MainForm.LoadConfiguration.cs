@@ -156,7 +156,7 @@ namespace GL300MT
                     // output directions above 1 one higher.
                     int subCommand = Convert.ToInt32(command.GetAttribute("SubCommand"), 16);
                     CB_SubCommand_GB_GTRTO_BasicSetting.SelectedIndex = subCommand == 17 ? 14 : (subCommand == 14 || subCommand == 15 ? subCommand - 2 : subCommand);
-                    SetFromAttribute(command, "SingleConfigurationCommand", CB_SingleConfigurationCommand_GB_GTRTO_BasicSetting);
+                    CB_SingleConfigurationCommand_GB_GTRTO_BasicSetting.Text = command.GetAttribute("SingleConfigurationCommand");
                     if (command.HasAttribute("OutputDirection"))
                     {
                         int outputDirection = int.Parse(command.GetAttribute("OutputDirection"));
@@ -347,7 +347,7 @@ namespace GL300MT
                 for (int i = 0; i < list.Items.Count; i++)
                     list.SetItemChecked(i, (mask & ((long)1 << i)) != 0);
             }
-            else if (control is ComboBox && ((ComboBox)control).DropDownStyle == ComboBoxStyle.DropDownList)
+            else if (control is ComboBox)
                 ((ComboBox)control).SelectedIndex = int.Parse(value);
             else if (control is NumericUpDown)
                 ((NumericUpDown)control).Value = decimal.Parse(value);

@@ -20,13 +20,21 @@ namespace GL300MT.Tests
         public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
         private readonly Thread ui;
         private Process device;
+        private volatile Control marshal;
         public string Port;
 
         public App(bool withDevice = true, string deviceArguments = "")
         {
             if (withDevice)
                 StartDevice(deviceArguments);
-            ui = new Thread(() => typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
+            ui = new Thread(() =>
+            {
+                // A control of the UI thread's own, to run the tests' calls on that thread.
+                Control control = new Control();
+                control.Handle.ToString();
+                marshal = control;
+                typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            });
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
         }
@@ -87,16 +95,31 @@ namespace GL300MT.Tests
                 .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) }));
         }
 
-        /// <summary>Clicks a button, or a tool bar or menu item, of the main window by name.</summary>
+        /// <summary>
+        /// Clicks a button, or a tool bar or menu item, of the main window by name. The click is
+        /// queued on the UI thread, so a dialog that it opens does not hold up the test.
+        /// </summary>
         public void Click(string name)
         {
-            OnUi(() =>
+            OnUi(() => Main.BeginInvoke(new MethodInvoker(() =>
             {
                 Button button = Main.Controls.Find(name, true).OfType<Button>().FirstOrDefault();
                 if (button != null)
                     button.PerformClick();
                 else
                     ((ToolStripItem)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Main)).PerformClick();
+            })));
+        }
+
+        /// <summary>Answers the open or save file dialog with a full path.</summary>
+        public void AnswerFileDialog(string path)
+        {
+            Form dialog = null;
+            WaitFor(() => (dialog = OnUi(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm"))) != null, "the file dialog");
+            OnUi(() =>
+            {
+                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
             });
         }
 
@@ -146,8 +169,7 @@ namespace GL300MT.Tests
 
         public T OnUi<T>(Func<T> function)
         {
-            Form any = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated);
-            return any == null ? default(T) : (T)any.Invoke(function);
+            return marshal == null || !ui.IsAlive ? default(T) : (T)marshal.Invoke(function);
         }
 
         public void OnUi(Action action)

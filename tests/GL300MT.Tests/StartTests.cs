@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,6 +24,30 @@ namespace GL300MT.Tests
             {
                 Assert.Contains(app.Port + " is Opened, IMEI is 860000000000001", app.Status);
                 Assert.Contains("Software Version is A01V05", app.Status);
+            }
+        }
+    
+        [Fact]
+        public void AVersionOutsideTheFirmwareTableRaisesTheWarningBadge()
+        {
+            using (App app = new App(deviceArguments: "--subedition GL300NA01V04M0").Connect())
+            {
+                ToolStripItem badge = app.OnUi(() => app.Main.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Name == "TSB_WarningCount"));
+                App.WaitFor(() => app.OnUi(() => badge.Visible), "the warning badge");
+            }
+        }
+
+        [Fact]
+        public void TheToolBarDisconnectsAndConnectsAgain()
+        {
+            using (App app = new App().Connect())
+            {
+                app.Click("TSB_SwitchConnection");
+                App.WaitFor(() => app.Status.StartsWith("Nothing is Opened, IMEI is N/A"), "the disconnection");
+                ToolStripItem button = app.OnUi(() => app.Main.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Name == "TSB_SwitchConnection"));
+                App.WaitFor(() => app.OnUi(() => button.Enabled), "the button to come back");
+                app.Click("TSB_SwitchConnection");
+                App.WaitFor(() => app.Status.Contains(app.Port + " is Opened, IMEI is 860000000000001"), "the connection");
             }
         }
     }

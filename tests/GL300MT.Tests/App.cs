@@ -190,8 +190,12 @@ namespace GL300MT.Tests
 
         public void Dispose()
         {
-            if (!Closed)
-                OnUi(() => { foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToArray()) form.Close(); });
+            // Dialogs close first, so that their modal loops end before the main window closes.
+            Func<Form[]> dialogs = () => OnUi(() => Application.OpenForms.Cast<Form>().Where(f => f != Main && f.Visible).ToArray());
+            OnUi(() => { foreach (Form form in dialogs()) form.Close(); });
+            WaitFor(() => Closed || dialogs().Length == 0, "the dialogs to close");
+            Thread.Sleep(500);
+            OnUi(() => Main.Close());
             ui.Join(30000);
             // Mono keeps a form that closed itself while loading in OpenForms; the next program
             // run in this process must not find it there.

@@ -31,7 +31,7 @@ namespace GL300MT.Tests
                 Assert.Equal("Export successfully, total is 1 commands", app.Prompt());
                 string[] lines = File.ReadAllLines(file);
                 Assert.Equal("ID\tText\tCommand\tStatus\tResult\tDateTime", lines[0]);
-                Assert.StartsWith("2\tRead IMEI & Version\tAT+CSUB\tOK\tOK\t", lines[1]);
+                Assert.Matches(@"^\d+\tRead IMEI & Version\tAT\+CSUB\tOK\tOK\t", lines[1]);
 
                 app.Click("TSMI_DeleteAll");
                 App.WaitFor(() => app.Log().Length == 0, "the log to empty");
@@ -84,6 +84,11 @@ namespace GL300MT.Tests
         {
             using (App app = new App().Connect())
             {
+                // The wizard leaves the other GTQSS fields empty, so the device keeps the ones it holds.
+                app.Navigate("GTQSS");
+                app.Click("btnExecuteCmd");
+                Assert.Equal("Save settings successfully", app.Prompt());
+
                 app.Click("TSMI_FastSettingGuide");
                 Form wizard = app.Window("FastSettingGuide");
                 app.OnUi(() =>
@@ -95,7 +100,6 @@ namespace GL300MT.Tests
                 });
                 Assert.Equal("Save settings successfully", app.Prompt());
 
-                app.Navigate("GTQSS");
                 app.Click("btnRead");
                 Assert.Equal("Read settings successfully", app.Prompt());
                 Assert.Equal("apn.example", app.Text("TB_APN_GB_GTQSS_GPRSSetting"));

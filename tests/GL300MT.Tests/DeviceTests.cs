@@ -66,7 +66,7 @@ namespace GL300MT.Tests
                     app.Set("TB_NewPassword_GB_GTCFG_OtherSetting", "new123");
                     app.Click("btnExecuteCmd");
                     Assert.Equal("Save settings successfully", app.Prompt());
-                    Assert.Equal("new123", Program.strPassword);
+                    App.WaitFor(() => Program.strPassword == "new123", "the new password to be taken", 10);
 
                     app.Navigate("GTBSI");
                     Assert.StartsWith("AT+GTBSI=new123,", app.Text("TB_Command"));

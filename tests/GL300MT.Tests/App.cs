@@ -107,8 +107,14 @@ namespace GL300MT.Tests
                 if (button != null)
                     button.PerformClick();
                 else
-                    ((ToolStripItem)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Main)).PerformClick();
+                    Item(name).PerformClick();
             })));
+        }
+
+        /// <summary>A tool bar, menu or status bar item of the main window by name.</summary>
+        public ToolStripItem Item(string name)
+        {
+            return (ToolStripItem)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Main);
         }
 
         /// <summary>Answers the open or save file dialog with a full path.</summary>

@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -32,7 +31,7 @@ namespace GL300MT.Tests
         {
             using (App app = new App(deviceArguments: "--subedition GL300NA01V04M0").Connect())
             {
-                ToolStripItem badge = app.OnUi(() => app.Main.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Name == "TSB_WarningCount"));
+                ToolStripItem badge = app.OnUi(() => app.Item("TSB_WarningCount"));
                 App.WaitFor(() => app.OnUi(() => badge.Visible), "the warning badge");
             }
         }
@@ -44,7 +43,7 @@ namespace GL300MT.Tests
             {
                 app.Click("TSB_SwitchConnection");
                 App.WaitFor(() => app.Status.StartsWith("Nothing is Opened, IMEI is N/A"), "the disconnection");
-                ToolStripItem button = app.OnUi(() => app.Main.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Name == "TSB_SwitchConnection"));
+                ToolStripItem button = app.OnUi(() => app.Item("TSB_SwitchConnection"));
                 App.WaitFor(() => app.OnUi(() => button.Enabled), "the button to come back");
                 app.Click("TSB_SwitchConnection");
                 App.WaitFor(() => app.Status.Contains(app.Port + " is Opened, IMEI is 860000000000001"), "the connection");

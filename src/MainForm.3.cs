@@ -432,9 +432,9 @@ namespace GL300MT
                     for (int i = 0; i < LV_ATLog.Items.Count; i++)
                     {
                         ATCommand c = (ATCommand)LV_ATLog.Items[i].Tag;
-                        // The Command column exports Command[1] for every entry. Fields are
+                        // The Command column exports the command itself, Command[5]. Fields are
                         // tab-separated under a single header line.
-                        sw.WriteLine("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", c.ID, c.Text, c.Command[1], c.Status, c.Result, c.SendTime);
+                        sw.WriteLine("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", c.ID, c.Text, c.Command[5], c.Status, c.Result, c.SendTime);
                     }
                 }
                 else
@@ -446,7 +446,7 @@ namespace GL300MT
                     for (int i = 0; i < LV_ATLog.SelectedItems.Count; i++)
                     {
                         ATCommand c = (ATCommand)LV_ATLog.SelectedItems[i].Tag;
-                        sw.WriteLine("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", c.ID, c.Text, c.Command[1], c.Status, c.Result, c.SendTime);
+                        sw.WriteLine("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", c.ID, c.Text, c.Command[5], c.Status, c.Result, c.SendTime);
                     }
                 }
 

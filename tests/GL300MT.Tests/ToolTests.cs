@@ -31,7 +31,7 @@ namespace GL300MT.Tests
                 Assert.Equal("Export successfully, total is 1 commands", app.Prompt());
                 string[] lines = File.ReadAllLines(file);
                 Assert.Equal("ID\tText\tCommand\tStatus\tResult\tDateTime", lines[0]);
-                Assert.Matches(@"^\d+\tRead IMEI & Version\tAT\+CSUB\tOK\tOK\t", lines[1]);
+                Assert.Matches(@"^\d+\tRead IMEI & Version\tAT\tOK\tOK\t", lines[1]);
 
                 app.Click("TSMI_DeleteAll");
                 App.WaitFor(() => app.Log().Length == 0, "the log to empty");

@@ -198,6 +198,7 @@ namespace GL300MT
                 NI_Main.ShowBalloonTip(5000);
                 return;
             }
+            dicCommands.Clear();
             // Removing before adding keeps exactly one subscription when this runs again. Without
             // it, each completion would be counted twice. The removal matches by target and
             // method, so a fresh delegate instance still removes the earlier one.
@@ -324,6 +325,7 @@ namespace GL300MT
                 NI_Main.ShowBalloonTip(5000);
                 return;
             }
+            dicCommands.Clear();
             OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_CMD);
             OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand_CMD);
 
@@ -422,6 +424,7 @@ namespace GL300MT
                 NI_Main.ShowBalloonTip(5000);
                 return;
             }
+            dicCommands.Clear();
             OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand4);
             OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand4);
 
@@ -519,6 +522,7 @@ namespace GL300MT
                 NI_Main.ShowBalloonTip(5000);
                 return;
             }
+            dicCommands.Clear();
             OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand3);
             OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand3);
 

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,6 +24,22 @@ namespace GL300MT.Tests
                 Assert.Equal("Read settings successfully", app.Prompt());
                 app.Set("CB_GEOID_GB_GTGEO_GeoFenceSetting", 2);
                 Assert.Equal("500", app.Text("NUD_Radius_GB_GTGEO_GeoFenceSetting"));
+            }
+        }
+
+        [Fact]
+        public void AGeofenceBatchAfterAFailedReadAllCountsOnlyItsOwnCommands()
+        {
+            using (App app = new App(deviceArguments: "--password other1").Connect())
+            {
+                app.Click("TSB_RealAllConfiguration");
+                Assert.StartsWith("Read all settings failed", app.Prompt(300));
+                app.Navigate("GTGEO");
+                app.Click("btnExecuteCmd");
+                string message = app.Prompt();
+                int writes = app.Log().Count(row => row.StartsWith("Write GTGEO") && row.EndsWith(": Password error"));
+                Assert.InRange(writes, 1, 5);
+                Assert.StartsWith(string.Format("Write all GEO settings failed, there are {0} incomplete commands.", writes), message);
             }
         }
 

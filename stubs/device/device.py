@@ -18,6 +18,11 @@ stored = {}       # command name -> the fields written after the password
 geofences = {}    # GEOID -> the 14 fields of that geofence
 commands = {}     # stored command id -> command string
 groups = {}       # GTUDF group id -> its listing row
+# Number lists are read back with every slot in place and without start/end: the fields of such
+# an answer after the header, empty until written. GTRMD: mode, 4 fields, 10 home slots, 2 fields,
+# 100 roaming slots, 2 fields, 20 black list slots, 2 fields, known mask, 2 fields, unknown mask,
+# 10 fields. GTGLM: mode, 3 slots, hyperlink format, report time type, 3 fields.
+lists = {'GTWLT': [''] * 15, 'GTGLM': [''] * 9, 'GTRMD': [''] * 155}
 
 
 def send(*lines):
@@ -29,9 +34,36 @@ def header(name):
     return '+%s:300100,%s' % (name, options.imei)
 
 
+def slots(fields, at, held, first, count):
+    """Puts the numbers of the start,end,numbers run at fields[at] into held[first:first + count]
+    and returns the index after the run; an empty range still sends one field."""
+    start, end = int(fields[at]), int(fields[at + 1])
+    for i, number in zip(range(start - 1, min(end, count)), fields[at + 2:]):
+        held[first + i] = number
+    return at + 2 + max(end - start + 1, 1)
+
+
 def write(name, fields):
     global password
-    if name == 'GTGEO':
+    held = lists.get(name)
+    if name == 'GTWLT':
+        held[0] = fields[0]
+        after = slots(fields, 1, held, 1, 10)
+        held[11:] = fields[after:]
+    elif name == 'GTGLM':
+        held[0] = fields[0]
+        after = slots(fields, 1, held, 1, 3)
+        # The hyperlink format may hold commas itself; the report time type and 2 fields follow it.
+        held[4:6] = [','.join(fields[after:-3]), fields[-3]]
+    elif name == 'GTRMD':
+        held[:5] = fields[:5]
+        at = 5
+        for first, count in ((5, 10), (17, 100), (119, 20)):
+            at = slots(fields, at, held, first, count)
+            held[first + count:first + count + 2] = fields[at:at + 2]
+            at += 2
+        held[141:] = fields[at:]
+    elif name == 'GTGEO':
         geofences[int(fields[0])] = fields[:14]
     elif name == 'GTCMD':
         mode, command_id = fields[0], int(fields[1])
@@ -63,6 +95,12 @@ def read(name):
     elif name == 'GTGEO':
         fences = [geofences.get(i, [str(i), '0', '0', '0', '50', '0', '0'] + [''] * 7) for i in range(5)]
         send(','.join([header(name)] + [field for fence in fences for field in fence]))
+    elif name in lists:
+        send(','.join([header(name)] + lists[name]))
+    elif name == 'GTTMA' and name in stored:
+        # Sign, hours and minutes are written apart and read as one offset such as +0530.
+        sign, hours, minutes = stored[name][:3]
+        send(','.join([header(name), '%s%02d%02d' % (sign, int(hours), int(minutes))] + stored[name][3:]))
     else:
         send(','.join([header(name)] + stored.get(name, [])))
     send('OK')

@@ -32,7 +32,8 @@ namespace GL300MT.Tests
             using (App app = new App(deviceArguments: "--subedition GL300NA01V04M0").Connect())
             {
                 ToolStripItem badge = app.OnUi(() => app.Item("TSB_WarningCount"));
-                App.WaitFor(() => app.OnUi(() => badge.Visible), "the warning badge");
+                // Available is the item's own Visible setting; Visible also asks whether the tool bar has room for it.
+                App.WaitFor(() => app.OnUi(() => badge.Available), "the warning badge");
             }
         }
 

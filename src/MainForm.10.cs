@@ -39,10 +39,10 @@ namespace GL300MT
                 writer.WriteLine("<?xml version=\"1.0\" encoding=\"utf-8\"?>");
                 // The header stores the password and the device and software versions, so a
                 // reloaded file carries the identity it was saved with.
-                writer.WriteLine(string.Format("<Commands Password=\"{0}\" SoftwareName=\"{1}\" SoftwareVer=\"{2}\" FirmwareSubVersion=\"{3}\" DeviceSubVersion=\"{4}\" DeviceAVer=\"{5}\" DeviceVVer=\"{6}\" DeviceIMEI=\"{7}\" DeviceMInfo=\"{8}\" McuVersion=\"{9}\" HardwareVersion=\"{10}\">", Program.strPassword, Program.SOFTWARE_NAME, Program.SOFTWARE_VER, StringArrayToString(Program.FIRMWARE_SubVersion), Program.Device_SubVersion, Program.Device_AVer, Program.Device_VVer, Program.Device_IMEI, Program.Device_MInfo, Program.SOFTWARE_MCURVer, Program.SOFTWARE_HWVer));
+                writer.WriteLine(string.Format("<Commands Password=\"{0}\" SoftwareName=\"{1}\" SoftwareVer=\"{2}\" FirmwareSubVersion=\"{3}\" DeviceSubVersion=\"{4}\" DeviceAVer=\"{5}\" DeviceVVer=\"{6}\" DeviceIMEI=\"{7}\" DeviceMInfo=\"{8}\" McuVersion=\"{9}\" HardwareVersion=\"{10}\">", System.Security.SecurityElement.Escape(Program.strPassword), Program.SOFTWARE_NAME, Program.SOFTWARE_VER, StringArrayToString(Program.FIRMWARE_SubVersion), Program.Device_SubVersion, Program.Device_AVer, Program.Device_VVer, Program.Device_IMEI, Program.Device_MInfo, Program.SOFTWARE_MCURVer, Program.SOFTWARE_HWVer));
 
                 //<Command Type="GTBSI" APN="internet" APNUserName="user" APNPassword="psw" />
-                writer.WriteLine(string.Format("<Command Type=\"GTBSI\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\"/>", TB_APN_GB_GTBSI_GPRSSetting.Text, TB_APNUserName_GB_GTBSI_GPRSSetting.Text, TB_APNPassword_GB_GTBSI_GPRSSetting.Text));
+                writer.WriteLine(string.Format("<Command Type=\"GTBSI\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\"/>", System.Security.SecurityElement.Escape(TB_APN_GB_GTBSI_GPRSSetting.Text), System.Security.SecurityElement.Escape(TB_APNUserName_GB_GTBSI_GPRSSetting.Text), System.Security.SecurityElement.Escape(TB_APNPassword_GB_GTBSI_GPRSSetting.Text)));
 
                 //<Command Type="GTSRI" ReportMode="0" BufferEnableNew="1" MainServerIP="" MainServerPort="8888" BackupServerIP="" BackupServerPort="8888" SMSGateway="" HeartbeatInterval="0" SACKEnable="0" SMSACKEnable="0" QuickLinkEnable="0"/>
                 int reportMode_GTSRI = CB_ReportMode_GB_GTSRI_BasicSetting.SelectedIndex;
@@ -65,7 +65,7 @@ namespace GL300MT
                 // This is the same index-to-mode mapping as GTSRI: index 8 is written as 9, and
                 // every other index as itself.
                 if (CB_ReportMode_GB_GTQSS_BasicSetting.SelectedIndex == 8) reportMode_GTQSS += 1;
-                writer.WriteLine(string.Format("<Command Type=\"GTQSS\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\" ReportMode=\"{3}\" BufferEnable=\"{4}\" MainServerIP=\"{5}\" MainServerPort=\"{6}\" BackupServerIP=\"{7}\" BackupServerPort=\"{8}\" SMSGateway=\"{9}\" HeartbeatInterval=\"{10}\" SACKEnable=\"{11}\"/>", TB_APN_GB_GTQSS_GPRSSetting.Text, TB_APNUserName_GB_GTQSS_GPRSSetting.Text, TB_APNPassword_GB_GTQSS_GPRSSetting.Text, reportMode_GTQSS, CB_BufferEnable_GB_GTQSS_OtherSetting.SelectedIndex, TB_MainServerIP_GB_GTQSS_BackendServerSetting.Text, NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Value, IPC_BackupServerIP_GB_GTQSS_BackendServerSetting.Text, NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Value, TB_SMSGateway_GB_GTQSS_OtherSetting.Text, NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Value, CB_SACKEnable_GB_GTQSS_OtherSetting.Checked ? 1 : 0));
+                writer.WriteLine(string.Format("<Command Type=\"GTQSS\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\" ReportMode=\"{3}\" BufferEnable=\"{4}\" MainServerIP=\"{5}\" MainServerPort=\"{6}\" BackupServerIP=\"{7}\" BackupServerPort=\"{8}\" SMSGateway=\"{9}\" HeartbeatInterval=\"{10}\" SACKEnable=\"{11}\"/>", System.Security.SecurityElement.Escape(TB_APN_GB_GTQSS_GPRSSetting.Text), System.Security.SecurityElement.Escape(TB_APNUserName_GB_GTQSS_GPRSSetting.Text), System.Security.SecurityElement.Escape(TB_APNPassword_GB_GTQSS_GPRSSetting.Text), reportMode_GTQSS, CB_BufferEnable_GB_GTQSS_OtherSetting.SelectedIndex, TB_MainServerIP_GB_GTQSS_BackendServerSetting.Text, NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Value, IPC_BackupServerIP_GB_GTQSS_BackendServerSetting.Text, NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Value, TB_SMSGateway_GB_GTQSS_OtherSetting.Text, NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Value, CB_SACKEnable_GB_GTQSS_OtherSetting.Checked ? 1 : 0));
 
                 //<Command Type="GTCFG" NewPassword="0000" DeviceName="Tracker" ODOEnable="0" ODOInitialMileage="0" GPSOnNeed="1" GPSFixDelay="0" ReportItemsMask="1F" GSMReport="1" EventMask="1F" EPBMode="0" InfoReportEnable="1" InfoReportInterval="60" />
                 int reportItemsMask = 0;
@@ -85,7 +85,7 @@ namespace GL300MT
                 }
                 // Both masks are written in uppercase hex without leading zeros. A mask with
                 // nothing checked is written as "0".
-                writer.WriteLine(string.Format("<Command Type=\"GTCFG\" NewPassword=\"{0}\" DeviceName=\"{1}\" ODOEnable=\"{2}\" ODOInitialMileage=\"{3}\" GPSOnNeed=\"{4}\" GPSFixDelay=\"{5}\" ReportItemsMask=\"{6}\" GSMReport=\"{7}\" EventMask=\"{8}\" EPBMode=\"{9}\" LEDOn=\"{10}\" InfoReportEnable=\"{11}\" InfoReportInterval=\"{12}\" LocationByCall=\"{13}\" ExpiryEnable=\"{14}\" ExpiryTime=\"{15}\" AgpsMode=\"{16}\" SleepEnable=\"{17}\" BatteryLowThreshold=\"{18}\" />", TB_NewPassword_GB_GTCFG_OtherSetting.Text, TB_DeviceName_GB_GTCFG_OtherSetting.Text, CB_ODOEnable_GB_GTCFG_OdographSetting.Checked ? 1 : 0, NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Value, CB_GPSOnNeed_GB_GTCFG_WorkingStatus.SelectedIndex, NUD_GPSFixDelay_GB_GTCFG_WorkingStatus.Value, reportItemsMask.ToString("X"), CB_GSMReport_GB_GTCFG_WorkingStatus.SelectedIndex, eventMask.ToString("X"), CB_EPBMode_GB_GTCFG_WorkingStatus.Checked ? 1 : 0, CB_LEDOn_GB_GTCFG_WorkingStatus.SelectedIndex, CB_InfoReportEnable_GB_GTCFG_OtherSetting.Checked ? 1 : 0, NUD_InfoReportInterval_GB_GTCFG_OtherSetting.Value, CB_LocationByCall_GB_GTCFG_BooleanSetting.Checked ? 1 : 0, CB_ExpiryEnable_GB_GTCFG_WorkingStatus.Checked ? 1 : 0, TB_ExpiryTime_GB_GTCFG_WorkingStatus.Text, CB_AgpsMode_GB_GTCFG_WorkingStatus.Checked ? 1 : 0, CB_SleepEnable_GB_GTCFG_OtherFunctionSettings.Checked ? 1 : 0, NUD_BatteryLowThreshold_GB_GTCFG.Value));
+                writer.WriteLine(string.Format("<Command Type=\"GTCFG\" NewPassword=\"{0}\" DeviceName=\"{1}\" ODOEnable=\"{2}\" ODOInitialMileage=\"{3}\" GPSOnNeed=\"{4}\" GPSFixDelay=\"{5}\" ReportItemsMask=\"{6}\" GSMReport=\"{7}\" EventMask=\"{8}\" EPBMode=\"{9}\" LEDOn=\"{10}\" InfoReportEnable=\"{11}\" InfoReportInterval=\"{12}\" LocationByCall=\"{13}\" ExpiryEnable=\"{14}\" ExpiryTime=\"{15}\" AgpsMode=\"{16}\" SleepEnable=\"{17}\" BatteryLowThreshold=\"{18}\" />", System.Security.SecurityElement.Escape(TB_NewPassword_GB_GTCFG_OtherSetting.Text), System.Security.SecurityElement.Escape(TB_DeviceName_GB_GTCFG_OtherSetting.Text), CB_ODOEnable_GB_GTCFG_OdographSetting.Checked ? 1 : 0, NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Value, CB_GPSOnNeed_GB_GTCFG_WorkingStatus.SelectedIndex, NUD_GPSFixDelay_GB_GTCFG_WorkingStatus.Value, reportItemsMask.ToString("X"), CB_GSMReport_GB_GTCFG_WorkingStatus.SelectedIndex, eventMask.ToString("X"), CB_EPBMode_GB_GTCFG_WorkingStatus.Checked ? 1 : 0, CB_LEDOn_GB_GTCFG_WorkingStatus.SelectedIndex, CB_InfoReportEnable_GB_GTCFG_OtherSetting.Checked ? 1 : 0, NUD_InfoReportInterval_GB_GTCFG_OtherSetting.Value, CB_LocationByCall_GB_GTCFG_BooleanSetting.Checked ? 1 : 0, CB_ExpiryEnable_GB_GTCFG_WorkingStatus.Checked ? 1 : 0, TB_ExpiryTime_GB_GTCFG_WorkingStatus.Text, CB_AgpsMode_GB_GTCFG_WorkingStatus.Checked ? 1 : 0, CB_SleepEnable_GB_GTCFG_OtherFunctionSettings.Checked ? 1 : 0, NUD_BatteryLowThreshold_GB_GTCFG.Value));
 
                 //<Command Type="GTDIS" Mode="0" DebounceTime_1="5" />
                 writer.WriteLine(string.Format("<Command Type=\"GTDIS\" Mode=\"{0}\" DebounceTime_1=\"{1}\"/>", CB_Mode_GB_GTDIS_InputSetting.SelectedIndex, NUD_DebounceTime_1_GB_GTDIS_InputSetting.Value));
@@ -252,7 +252,7 @@ namespace GL300MT
                     if (READDATA_GTCMD_ITME_LIST[i] != null)
                     {
                         cmdTmp += string.Format("GTCMD{0}=\"{1}\" Mode{0}=\"{2}\" StoreCmdId{0}=\"{3}\" CommandString{0}=\"{4}\" ",
-                                                i, i, READDATA_GTCMD_ITME_LIST[i].Mode, i, READDATA_GTCMD_ITME_LIST[i].cmdstring);
+                                                i, i, READDATA_GTCMD_ITME_LIST[i].Mode, i, System.Security.SecurityElement.Escape(READDATA_GTCMD_ITME_LIST[i].cmdstring));
                     }
                     else
                     {
@@ -341,11 +341,12 @@ namespace GL300MT
                 // created.
                 writer.Close();
 
-                // This must find ".gl300" in the chosen name. With no match it returns -1, and
-                // Insert throws. AddExtension and DefaultExt append ".gl300" when the user types
-                // no extension. A name like "cfg.txt" chosen under the "Other File" filter keeps
-                // its own extension, though.
+                // This looks for ".gl300" in the chosen name. With no match, "_at" goes in just
+                // before the name's own extension instead. AddExtension and DefaultExt append
+                // ".gl300" when the user types no extension. A name like "cfg.txt" chosen under
+                // the "Other File" filter keeps its own extension, though.
                 int indexExt = dlgFileSave.FileName.LastIndexOf(".gl300");
+                if (indexExt < 0) indexExt = dlgFileSave.FileName.Length - Path.GetExtension(dlgFileSave.FileName).Length;
 
                 // "_at" goes in just before the last ".gl300", and then every ".gl300" becomes
                 // ".ini". For example, "C:\dev\car.gl300" becomes "C:\dev\car_at.gl300" and then

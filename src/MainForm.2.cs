@@ -249,6 +249,7 @@ namespace GL300MT
                 {
                     // The handler is removed before closing so that no receive event fires while
                     // the port is torn down.
+                    m_IsTryToClosePort = true;
                     spCOM.DataReceived -= new SerialDataReceivedEventHandler(spCOM_DataReceived);
                     if (spCOM.IsOpen)
                     {
@@ -261,8 +262,19 @@ namespace GL300MT
                 {
                     // This runs in finally, so the reference is cleared even if discarding the
                     // buffers throws.
-                    spCOM.Close();
+                    SerialPort portToClose = spCOM;
                     spCOM = null;
+                    // Close waits for a receive handler that may itself wait in Invoke for this
+                    // thread, so another thread closes the port while this one handles its
+                    // messages. The port is closed when this returns, so it can be opened again.
+                    System.Threading.Thread closer = new System.Threading.Thread(delegate()
+                    {
+                        try { portToClose.Close(); }
+                        catch (Exception closeEx) { Program.WriteSystemLog(closeEx); }
+                    });
+                    closer.Start();
+                    while (!closer.Join(10))
+                        Application.DoEvents();
                 }
                 Program.Device_MInfo = "N/A";
                 Program.Device_Name = "N/A";
@@ -398,10 +410,13 @@ namespace GL300MT
             }
             if (bDisappear)
             {
-                DisposeComPort();
-                this.NI_Main.BalloonTipText = "The USB wire is pulled out, we lost the connection";
-                this.NI_Main.BalloonTipIcon = ToolTipIcon.Error;
-                this.NI_Main.ShowBalloonTip(5000);
+                this.BeginInvoke(new MethodInvoker(delegate
+                {
+                    DisposeComPort();
+                    this.NI_Main.BalloonTipText = "The USB wire is pulled out, we lost the connection";
+                    this.NI_Main.BalloonTipIcon = ToolTipIcon.Error;
+                    this.NI_Main.ShowBalloonTip(5000);
+                }));
             }
         }
 

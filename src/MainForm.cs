@@ -29,8 +29,8 @@ namespace GL300MT
         /// controls has to cross to the UI thread. Write blocks until the bytes are sent, and
         /// WriteTimeout defaults to SerialPort.InfiniteTimeout, so a stalled write called from a UI
         /// event or a Windows Forms timer freezes the window. Close waits for the event thread, so
-        /// calling it while a DataReceived handler is blocked on Control.Invoke can deadlock. Only
-        /// one handle can hold a port name at a time. Opening a port that another process holds
+        /// DisposeComPort calls it from another thread while a DataReceived handler may be blocked
+        /// on Control.Invoke. Only one handle can hold a port name at a time. Opening a port that another process holds
         /// throws UnauthorizedAccessException.
         /// </summary>
         public SerialPort spCOM;

@@ -82,7 +82,7 @@ namespace WinProtocol.Protocols
                 int iPatternLength = arrPattern.Length;
                 int iMatches = 0;
 
-                for (int i = m_iStartIndex + iOffset; i < (m_iEndIndex - iMatches); ++i)
+                for (int i = m_iStartIndex + iOffset; i <= (m_iEndIndex - iPatternLength); ++i)
                 {
                     iMatches = 0;
 

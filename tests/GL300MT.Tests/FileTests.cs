@@ -16,7 +16,7 @@ namespace GL300MT.Tests
                 app.Set("TB_MainServerIP_GB_GTSRI_BackendServerSetting", "server.example");
                 app.Set("CB_ReportMode_GB_GTSRI_BasicSetting", 8);
                 app.Navigate("GTCFG");
-                app.Set("TB_DeviceName_GB_GTCFG_OtherSetting", "Tracker7");
+                app.Set("TB_DeviceName_GB_GTCFG_OtherSetting", "Tom's \"Van\" & Co");
                 app.OnUi(() => app.Find<System.Windows.Forms.CheckedListBox>("CLB_EventMask_GB_GTCFG_MaskSetting").SetItemChecked(2, true));
                 app.Navigate("GTGEO");
                 app.Set("CB_GEOID_GB_GTGEO_GeoFenceSetting", 1);
@@ -45,6 +45,11 @@ namespace GL300MT.Tests
                 app.AnswerFileDialog(Path.Combine(folder, "second.gl300"));
                 Assert.Equal("Saving all configuration is successful!", app.Prompt());
                 Assert.Equal(File.ReadAllText(Path.Combine(folder, "first.gl300")), File.ReadAllText(Path.Combine(folder, "second.gl300")));
+
+                app.Click("TSB_SaveAllConfiguration");
+                app.AnswerFileDialog(Path.Combine(folder, "third.txt"));
+                Assert.Equal("Saving all configuration is successful!", app.Prompt());
+                Assert.True(File.Exists(Path.Combine(folder, "third_at.txt")));
             }
         }
     }

@@ -493,9 +493,9 @@ namespace GL300MT
             iExecutiveCommandCounter = 0;
             dicCommands.Clear();
             OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand);
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand2);
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand3);
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand4);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_WriteAll);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_GEO);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_IOB);
             OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_CMD);
             OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_UDF);
             Queue_ATCs.Clear();

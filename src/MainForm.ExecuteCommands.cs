@@ -425,8 +425,8 @@ namespace GL300MT
                 return;
             }
             dicCommands.Clear();
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand4);
-            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand4);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_IOB);
+            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand_IOB);
 
             String strTemp = "";
             if (Program.bEnableSlowClockControl)
@@ -478,7 +478,7 @@ namespace GL300MT
             }
         }
 
-        private void MainForm_OnExecuteATCommand4(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_IOB(ATCommand atc, CommandStatus bSuccess)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.None)
             {
@@ -498,7 +498,7 @@ namespace GL300MT
                 iExecutiveCommandCounter = 0;
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand4);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_IOB);
 
                 if (dicCommands.Count == 0)
                 {
@@ -523,8 +523,8 @@ namespace GL300MT
                 return;
             }
             dicCommands.Clear();
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand3);
-            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand3);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_GEO);
+            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand_GEO);
 
             String strTemp = "";
             if (Program.bEnableSlowClockControl)
@@ -576,7 +576,7 @@ namespace GL300MT
             }
         }
 
-        private void MainForm_OnExecuteATCommand3(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_GEO(ATCommand atc, CommandStatus bSuccess)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.None)
             {
@@ -596,7 +596,7 @@ namespace GL300MT
                 iExecutiveCommandCounter = 0;
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand3);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_GEO);
 
                 if (dicCommands.Count == 0)
                 {
@@ -624,8 +624,8 @@ namespace GL300MT
             // dialog covers only this run.
             dicCommands.Clear();
 
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand2);
-            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand2);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_WriteAll);
+            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand_WriteAll);
 
             String strTemp = "";
             if (Program.bEnableSlowClockControl)
@@ -740,7 +740,7 @@ namespace GL300MT
             }
         }
 
-        private void MainForm_OnExecuteATCommand2(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_WriteAll(ATCommand atc, CommandStatus bSuccess)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.None)
             {
@@ -764,7 +764,7 @@ namespace GL300MT
                 iExecutiveCommandCounter = 0;
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand2);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_WriteAll);
                 if (dicCommands.Count == 0)
                 {
                     GVMessageBox msg_succ = new GVMessageBox("Write all settings successfully.", Program.SOFTWARE_NAME, true);

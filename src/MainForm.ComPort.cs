@@ -42,9 +42,9 @@ namespace GL300MT
 
         public READDATA_GTGEO_ITEM[] READDATA_GTGEO_ITEM_LIST = new READDATA_GTGEO_ITEM[5];
 
-        public READDATA_GTCMD_IMEI[] READDATA_GTCMD_ITME_LIST = new READDATA_GTCMD_IMEI[32];
+        public READDATA_GTCMD_ITEM[] READDATA_GTCMD_ITEM_LIST = new READDATA_GTCMD_ITEM[32];
 
-        public READDATA_GTUDF_IMEI[] READDATA_GTUDF_ITME_LIST = new READDATA_GTUDF_IMEI[32];
+        public READDATA_GTUDF_ITEM[] READDATA_GTUDF_ITEM_LIST = new READDATA_GTUDF_ITEM[32];
 
 
         public MainForm()
@@ -486,7 +486,7 @@ namespace GL300MT
                                 // Split on '[' and ']' gives "", "5", " abc", so slot 5 gets
                                 // cmdstring "abc". An index of 32 or more throws, and the outer
                                 // catch logs it.
-                                READDATA_GTCMD_ITME_LIST[System.Convert.ToInt32(result[1])] = new READDATA_GTCMD_IMEI() { Mode = 1, cmdid = System.Convert.ToInt32(result[1]), cmdstring = result[2].Substring(1) };
+                                READDATA_GTCMD_ITEM_LIST[System.Convert.ToInt32(result[1])] = new READDATA_GTCMD_ITEM() { Mode = 1, cmdid = System.Convert.ToInt32(result[1]), cmdstring = result[2].Substring(1) };
                                 UpdateCurrentCMD(null, null);
 
                             }
@@ -519,7 +519,7 @@ namespace GL300MT
                                 if (!ss.StartsWith("+") && !string.IsNullOrEmpty(ss) && Char.IsNumber(ss[0]))
                                 {
                                     string[] result = ss.Split(',');
-                                    READDATA_GTUDF_ITME_LIST[System.Convert.ToInt32(result[0])] = new READDATA_GTUDF_IMEI() {
+                                    READDATA_GTUDF_ITEM_LIST[System.Convert.ToInt32(result[0])] = new READDATA_GTUDF_ITEM() {
                                       group_id= System.Convert.ToInt32(result[0]),
                                       int_mask = System.Convert.ToInt64(result[1],16),
                                       debounce = System.Convert.ToInt32(result[2]),
@@ -643,17 +643,17 @@ namespace GL300MT
         /// Resets all 32 command slots to empty strings whose id matches their index.
         /// </summary>
         void initGTCMD() {
-            for (int i = 0; i < this.READDATA_GTCMD_ITME_LIST.Length;i++ ) {
-                READDATA_GTCMD_ITME_LIST[i] = new READDATA_GTCMD_IMEI() { Mode = 1, cmdstring = "", cmdid = i };
+            for (int i = 0; i < this.READDATA_GTCMD_ITEM_LIST.Length;i++ ) {
+                READDATA_GTCMD_ITEM_LIST[i] = new READDATA_GTCMD_ITEM() { Mode = 1, cmdstring = "", cmdid = i };
             }
         }
         /// <summary>
         /// Resets all 32 UDF groups to mode 0 with zero masks. A row parsed later sets mode to 1.
         /// </summary>
         void initGTUDF() {
-            for (int i = 0; i < this.READDATA_GTUDF_ITME_LIST.Length; i++)
+            for (int i = 0; i < this.READDATA_GTUDF_ITEM_LIST.Length; i++)
             {
-                READDATA_GTUDF_ITME_LIST[i] = new READDATA_GTUDF_IMEI() { mode = 0, group_id = i, int_mask = 0, debounce = 0, sto_mask = 0,sto_ack=0 };
+                READDATA_GTUDF_ITEM_LIST[i] = new READDATA_GTUDF_ITEM() { mode = 0, group_id = i, int_mask = 0, debounce = 0, sto_mask = 0,sto_ack=0 };
             }
         }
         public void SetWindowTitle(string title)

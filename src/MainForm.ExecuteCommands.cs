@@ -239,11 +239,11 @@ namespace GL300MT
             // Null slots are skipped, but the label still uses the array index. With slot 2 empty,
             // the next commands are still labelled GTUDF3, GTUDF4, and so on, so labels match the
             // array positions.
-            for (int i = 0; i < READDATA_GTUDF_ITME_LIST.Length; i++)
+            for (int i = 0; i < READDATA_GTUDF_ITEM_LIST.Length; i++)
             {
-                if (READDATA_GTUDF_ITME_LIST[i] != null)
+                if (READDATA_GTUDF_ITEM_LIST[i] != null)
                 {
-                    strTemp = ExecuteCmd(READDATA_GTUDF_ITME_LIST[i].ToString(), "Write GTUDF" + i.ToString(), CommandType.SingleCommand);
+                    strTemp = ExecuteCmd(READDATA_GTUDF_ITEM_LIST[i].ToString(), "Write GTUDF" + i.ToString(), CommandType.SingleCommand);
                     if (strTemp != "")
                     { dicCommands.Add(strTemp, "GTUDF" + i.ToString()); }
                 }
@@ -353,11 +353,11 @@ namespace GL300MT
             if (strTemp != "")
             { dicCommands.Add(strTemp, "Read Version"); }
 
-            for (int i = 0; i < READDATA_GTCMD_ITME_LIST.Length; i++)
+            for (int i = 0; i < READDATA_GTCMD_ITEM_LIST.Length; i++)
             {
-                if (READDATA_GTCMD_ITME_LIST[i] != null)
+                if (READDATA_GTCMD_ITEM_LIST[i] != null)
                 {
-                    strTemp = ExecuteCmd(READDATA_GTCMD_ITME_LIST[i].ToString(), "Write GTCMD" + i.ToString(), CommandType.SingleCommand);
+                    strTemp = ExecuteCmd(READDATA_GTCMD_ITEM_LIST[i].ToString(), "Write GTCMD" + i.ToString(), CommandType.SingleCommand);
                     if (strTemp != "")
                     { dicCommands.Add(strTemp, "GTCMD" + i.ToString()); }
                 }
@@ -688,11 +688,11 @@ namespace GL300MT
                     }
                     else if (s == "GTCMD")
                     {
-                        for (int i = 0; i < READDATA_GTCMD_ITME_LIST.Length; i++)
+                        for (int i = 0; i < READDATA_GTCMD_ITEM_LIST.Length; i++)
                         {
-                            if (READDATA_GTCMD_ITME_LIST[i] != null)
+                            if (READDATA_GTCMD_ITEM_LIST[i] != null)
                             {
-                                strTemp = ExecuteCmd(READDATA_GTCMD_ITME_LIST[i].ToString(), "Write " + s + i.ToString(), CommandType.SingleCommand, 700);
+                                strTemp = ExecuteCmd(READDATA_GTCMD_ITEM_LIST[i].ToString(), "Write " + s + i.ToString(), CommandType.SingleCommand, 700);
                                 if (strTemp != "")
                                 { dicCommands.Add(strTemp, s + i.ToString()); }
                             }
@@ -700,11 +700,11 @@ namespace GL300MT
                     }
                     else if (s == "GTUDF")
                     {
-                        for (int i = 0; i < READDATA_GTUDF_ITME_LIST.Length; i++)
+                        for (int i = 0; i < READDATA_GTUDF_ITEM_LIST.Length; i++)
                         {
-                            if (READDATA_GTUDF_ITME_LIST[i] != null)
+                            if (READDATA_GTUDF_ITEM_LIST[i] != null)
                             {
-                                strTemp = ExecuteCmd(READDATA_GTUDF_ITME_LIST[i].ToString(), "Write " + s + i.ToString(), CommandType.SingleCommand, 700);
+                                strTemp = ExecuteCmd(READDATA_GTUDF_ITEM_LIST[i].ToString(), "Write " + s + i.ToString(), CommandType.SingleCommand, 700);
                                 if (strTemp != "")
                                 { dicCommands.Add(strTemp, s + i.ToString()); }
                             }

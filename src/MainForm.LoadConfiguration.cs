@@ -245,9 +245,9 @@ namespace GL300MT
                     SetFromAttribute(command, "Sendinterval", NUM_Sendinterval_GTTEM);
                     break;
                 case "GTCMD":
-                    for (int i = 0; i < READDATA_GTCMD_ITME_LIST.Length; i++)
+                    for (int i = 0; i < READDATA_GTCMD_ITEM_LIST.Length; i++)
                     {
-                        READDATA_GTCMD_ITME_LIST[i] = new READDATA_GTCMD_IMEI
+                        READDATA_GTCMD_ITEM_LIST[i] = new READDATA_GTCMD_ITEM
                         {
                             Mode = int.Parse(command.GetAttribute("Mode" + i)),
                             cmdid = int.Parse(command.GetAttribute("StoreCmdId" + i)),
@@ -257,9 +257,9 @@ namespace GL300MT
                     NUM_StoreCmdId_GTCMD_ValueChanged(null, null);
                     break;
                 case "GTUDF":
-                    for (int i = 0; i < READDATA_GTUDF_ITME_LIST.Length; i++)
+                    for (int i = 0; i < READDATA_GTUDF_ITEM_LIST.Length; i++)
                     {
-                        READDATA_GTUDF_ITME_LIST[i] = new READDATA_GTUDF_IMEI
+                        READDATA_GTUDF_ITEM_LIST[i] = new READDATA_GTUDF_ITEM
                         {
                             mode = int.Parse(command.GetAttribute("Mode" + i)),
                             group_id = int.Parse(command.GetAttribute("GroupId" + i)),

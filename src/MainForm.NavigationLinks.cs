@@ -386,7 +386,7 @@ namespace GL300MT
             // The numeric value is used directly as an index into the stored list, so the
             // control's range must stay within the list bounds; an unread slot is null and resets
             // the fields.
-            READDATA_GTCMD_IMEI tmepBuffer = READDATA_GTCMD_ITME_LIST[cule_temp];
+            READDATA_GTCMD_ITEM tmepBuffer = READDATA_GTCMD_ITEM_LIST[cule_temp];
             if (tmepBuffer != null)
             { 
 
@@ -409,7 +409,7 @@ namespace GL300MT
             // lookup follows the group id even though this handler is named for the store command
             // id.
             int cule_temp = Convert.ToInt32(NUM_GroupId_GTUDF.Value);
-            READDATA_GTUDF_IMEI tmepBuffer = READDATA_GTUDF_ITME_LIST[cule_temp];
+            READDATA_GTUDF_ITEM tmepBuffer = READDATA_GTUDF_ITEM_LIST[cule_temp];
             if (tmepBuffer != null)
             {
                 COB_Mode_GTUDF.SelectedIndex = tmepBuffer.mode;

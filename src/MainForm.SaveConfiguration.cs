@@ -245,14 +245,14 @@ namespace GL300MT
                 cmdTmp = "";
                 // StoreCmdId and the GTCMD attribute both take the slot index i, not a value
                 // stored in the item.
-                for (int i = 0; i < READDATA_GTCMD_ITME_LIST.Length; i++)
+                for (int i = 0; i < READDATA_GTCMD_ITEM_LIST.Length; i++)
                 {
                     // A null slot is written with mode 0 and an empty command string, so every
                     // slot still appears.
-                    if (READDATA_GTCMD_ITME_LIST[i] != null)
+                    if (READDATA_GTCMD_ITEM_LIST[i] != null)
                     {
                         cmdTmp += string.Format("GTCMD{0}=\"{1}\" Mode{0}=\"{2}\" StoreCmdId{0}=\"{3}\" CommandString{0}=\"{4}\" ",
-                                                i, i, READDATA_GTCMD_ITME_LIST[i].Mode, i, System.Security.SecurityElement.Escape(READDATA_GTCMD_ITME_LIST[i].cmdstring));
+                                                i, i, READDATA_GTCMD_ITEM_LIST[i].Mode, i, System.Security.SecurityElement.Escape(READDATA_GTCMD_ITEM_LIST[i].cmdstring));
                     }
                     else
                     {
@@ -266,15 +266,15 @@ namespace GL300MT
                 //<Command Type="GTUDF" GTUDF0="0", Mode0="1" GroupId0="0" DebounceTime0="1" StocmdAck0="0" InputIdMask0="1" StocmdIdMask0="1" GTUDF1="1", Mode1="0" GroupId1="1" DebounceTime1="1" StocmdAck1="0" InputIdMask1="0" StocmdIdMask1="0" ... />
                 cmdTmp = "";
                 // Each slot writes its masks in hex. GroupId is always the slot index.
-                for (int i = 0; i < READDATA_GTUDF_ITME_LIST.Length; i++)
+                for (int i = 0; i < READDATA_GTUDF_ITEM_LIST.Length; i++)
                 {
                     // A null slot is written with defaults: mode 0, debounce 1, no ack and both
                     // masks 0.
-                    if (READDATA_GTUDF_ITME_LIST[i] != null)
+                    if (READDATA_GTUDF_ITEM_LIST[i] != null)
                     {
                         cmdTmp += string.Format("GTUDF{0}=\"{1}\" Mode{0}=\"{2}\" GroupId{0}=\"{3}\" DebounceTime{0}=\"{4}\" StocmdAck{0}=\"{5}\" InputIdMask{0}=\"{6}\" StocmdIdMask{0}=\"{7}\" ",
-                                                i, i, READDATA_GTUDF_ITME_LIST[i].mode, i, READDATA_GTUDF_ITME_LIST[i].debounce, READDATA_GTUDF_ITME_LIST[i].sto_ack,
-                                                READDATA_GTUDF_ITME_LIST[i].int_mask.ToString("X"), READDATA_GTUDF_ITME_LIST[i].sto_mask.ToString("X"));
+                                                i, i, READDATA_GTUDF_ITEM_LIST[i].mode, i, READDATA_GTUDF_ITEM_LIST[i].debounce, READDATA_GTUDF_ITEM_LIST[i].sto_ack,
+                                                READDATA_GTUDF_ITEM_LIST[i].int_mask.ToString("X"), READDATA_GTUDF_ITEM_LIST[i].sto_mask.ToString("X"));
                     }
                     else
                     {
@@ -373,23 +373,23 @@ namespace GL300MT
                             // hold different numbers of entries.
                             if (item == "GTUDF")
                             {
-                                for (int i = 0; i < READDATA_GTUDF_ITME_LIST.Length; i++)
+                                for (int i = 0; i < READDATA_GTUDF_ITEM_LIST.Length; i++)
                                 {
-                                    if (READDATA_GTUDF_ITME_LIST[i] != null)
+                                    if (READDATA_GTUDF_ITEM_LIST[i] != null)
                                     {
                                         // Each item's ToString() supplies the full command line
                                         // for that slot.
-                                        writer.WriteLine(READDATA_GTUDF_ITME_LIST[i].ToString());
+                                        writer.WriteLine(READDATA_GTUDF_ITEM_LIST[i].ToString());
                                     }
                                 }
                             }
                             else if (item == "GTCMD")
                             {
-                                for (int i = 0; i < READDATA_GTCMD_ITME_LIST.Length; i++)
+                                for (int i = 0; i < READDATA_GTCMD_ITEM_LIST.Length; i++)
                                 {
-                                    if (READDATA_GTCMD_ITME_LIST[i] != null)
+                                    if (READDATA_GTCMD_ITEM_LIST[i] != null)
                                     {
-                                        writer.WriteLine(READDATA_GTCMD_ITME_LIST[i].ToString());
+                                        writer.WriteLine(READDATA_GTCMD_ITEM_LIST[i].ToString());
                                     }
                                 }
                             }

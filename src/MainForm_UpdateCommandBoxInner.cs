@@ -827,7 +827,7 @@ namespace GL300MT
                     }
                     break;
                 case "GTCMD":
-                    READDATA_GTCMD_IMEI readItemGtcmd = new READDATA_GTCMD_IMEI();
+                    READDATA_GTCMD_ITEM readItemGtcmd = new READDATA_GTCMD_ITEM();
                     readItemGtcmd.Mode = COB_Mode_GTCMD.SelectedIndex;
                     readItemGtcmd.cmdid = Convert.ToInt32(NUM_StoreCmdId_GTCMD.Value);
                     readItemGtcmd.cmdstring = TB_CommandString_GTCMD.Text;
@@ -842,7 +842,7 @@ namespace GL300MT
                     // added to the list; a preview leaves the saved items unchanged.
                     if (needAddInCommandList)
                     {
-                        READDATA_GTCMD_ITME_LIST[Convert.ToInt32(NUM_StoreCmdId_GTCMD.Value)] = readItemGtcmd;
+                        READDATA_GTCMD_ITEM_LIST[Convert.ToInt32(NUM_StoreCmdId_GTCMD.Value)] = readItemGtcmd;
                         dicCommandList["GTCMD"] = cmd;
                     }
                     break;
@@ -939,7 +939,7 @@ namespace GL300MT
                         }
                     }
 
-                    READDATA_GTUDF_IMEI readItemGUdf = new READDATA_GTUDF_IMEI();
+                    READDATA_GTUDF_ITEM readItemGUdf = new READDATA_GTUDF_ITEM();
                     readItemGUdf.group_id = Convert.ToInt32(NUM_GroupId_GTUDF.Value);
                     readItemGUdf.int_mask = lInputIdMask;
                     readItemGUdf.debounce = Convert.ToInt32(NUM_DebounceTime_GTUDF.Value);
@@ -949,7 +949,7 @@ namespace GL300MT
 
                     // Unlike GTCMD, the group item is saved by group id on every call, including
                     // previews.
-                    READDATA_GTUDF_ITME_LIST[Convert.ToInt32(NUM_GroupId_GTUDF.Value)] = readItemGUdf;
+                    READDATA_GTUDF_ITEM_LIST[Convert.ToInt32(NUM_GroupId_GTUDF.Value)] = readItemGUdf;
 
                     TB_Command.Text = cmd = string.Format("AT+GTUDF={0},{1},{2},{3},{4},,,{5},{6},,,,,FFFF$",
                             Program.strPassword,

@@ -19,7 +19,7 @@ namespace GL300MT
     }
 
     /// <summary>One stored command slot of the GTCMD page; ToString() is its AT command line.</summary>
-    public class READDATA_GTCMD_IMEI
+    public class READDATA_GTCMD_ITEM
     {
         public int Mode;
         public int cmdid;
@@ -32,7 +32,7 @@ namespace GL300MT
     }
 
     /// <summary>One group slot of the GTUDF page; ToString() is its AT command line.</summary>
-    public class READDATA_GTUDF_IMEI
+    public class READDATA_GTUDF_ITEM
     {
         public int mode;
         public int group_id;

@@ -61,14 +61,14 @@ namespace GL300MT.Tests
                 app.Click("btnExecuteCmd");
                 Assert.Equal("Write all UDF settings successfully.", app.Prompt());
 
-                app.OnUi(() => { app.Main.READDATA_GTCMD_ITME_LIST[3] = null; app.Main.READDATA_GTUDF_ITME_LIST[4] = null; });
+                app.OnUi(() => { app.Main.READDATA_GTCMD_ITEM_LIST[3] = null; app.Main.READDATA_GTUDF_ITEM_LIST[4] = null; });
                 app.Click("btnRead");
                 Assert.Equal("Read settings successfully", app.Prompt());
-                Assert.Equal(7, app.OnUi(() => app.Main.READDATA_GTUDF_ITME_LIST[4].debounce));
+                Assert.Equal(7, app.OnUi(() => app.Main.READDATA_GTUDF_ITEM_LIST[4].debounce));
                 app.Navigate("GTCMD");
                 app.Click("btnRead");
                 Assert.Equal("Read settings successfully", app.Prompt());
-                Assert.Equal("AT+GTRTO=gl300,1", app.OnUi(() => app.Main.READDATA_GTCMD_ITME_LIST[3].cmdstring));
+                Assert.Equal("AT+GTRTO=gl300,1", app.OnUi(() => app.Main.READDATA_GTCMD_ITEM_LIST[3].cmdstring));
             }
         }
     }

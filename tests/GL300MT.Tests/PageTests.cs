@@ -42,13 +42,13 @@ namespace GL300MT.Tests
                 app.Navigate("GTCMD");
                 app.Set("NUM_StoreCmdId_GTCMD", 3);
                 app.Set("TB_CommandString_GTCMD", "AT+GTRTO=gl300,1");
-                Assert.Equal(app.Text("TB_Command"), app.OnUi(() => app.Main.READDATA_GTCMD_ITME_LIST[3].ToString()));
+                Assert.Equal(app.Text("TB_Command"), app.OnUi(() => app.Main.READDATA_GTCMD_ITEM_LIST[3].ToString()));
 
                 app.Navigate("GTUDF");
                 app.Set("NUM_GroupId_GTUDF", 4);
                 app.OnUi(() => app.Find<CheckedListBox>("CLB_InputIdMask_GTUDF").SetItemChecked(1, true));
                 app.Set("NUM_DebounceTime_GTUDF", 7);
-                Assert.Equal(app.Text("TB_Command"), app.OnUi(() => app.Main.READDATA_GTUDF_ITME_LIST[4].ToString()));
+                Assert.Equal(app.Text("TB_Command"), app.OnUi(() => app.Main.READDATA_GTUDF_ITEM_LIST[4].ToString()));
             }
         }
 

@@ -277,12 +277,12 @@ namespace GL300MT
         /// to the user. For example, 12 queued and 2 answered with a non-OK status gives counter
         /// 12, total 12 and 2 left.
         /// </summary>
-        private void MainForm_OnExecuteATCommand_UDF(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_UDF(ATCommand atc, CommandStatus status)
         {
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.None)
+            if (dicCommands.ContainsKey(atc.ID.ToString()) && status != CommandStatus.None)
             {
                 iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     dicCommands.Remove(atc.ID.ToString());
                 }
@@ -380,12 +380,12 @@ namespace GL300MT
             }
         }
 
-        private void MainForm_OnExecuteATCommand_CMD(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_CMD(ATCommand atc, CommandStatus status)
         {
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.None)
+            if (dicCommands.ContainsKey(atc.ID.ToString()) && status != CommandStatus.None)
             {
                 iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     dicCommands.Remove(atc.ID.ToString());
                 }
@@ -478,12 +478,12 @@ namespace GL300MT
             }
         }
 
-        private void MainForm_OnExecuteATCommand_IOB(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_IOB(ATCommand atc, CommandStatus status)
         {
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.None)
+            if (dicCommands.ContainsKey(atc.ID.ToString()) && status != CommandStatus.None)
             {
                 iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     dicCommands.Remove(atc.ID.ToString());
                 }
@@ -576,12 +576,12 @@ namespace GL300MT
             }
         }
 
-        private void MainForm_OnExecuteATCommand_GEO(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_GEO(ATCommand atc, CommandStatus status)
         {
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.None)
+            if (dicCommands.ContainsKey(atc.ID.ToString()) && status != CommandStatus.None)
             {
                 iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     dicCommands.Remove(atc.ID.ToString());
                 }
@@ -740,12 +740,12 @@ namespace GL300MT
             }
         }
 
-        private void MainForm_OnExecuteATCommand_WriteAll(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_WriteAll(ATCommand atc, CommandStatus status)
         {
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.None)
+            if (dicCommands.ContainsKey(atc.ID.ToString()) && status != CommandStatus.None)
             {
                 iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     // IndexOf returns 0 only when the match starts at the first character. A
                     // command such as AT+GTCFG=... matches at 3, so it passes this check. The flag

@@ -13,14 +13,14 @@ namespace GL300MT
         /// Runs once per command answer during a batch read; detaches itself after the last
         /// expected answer, so later answers do not re-trigger the completion steps.
         /// </summary>
-        private void MainForm_OnExecuteATCommand(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand(ATCommand atc, CommandStatus status)
         {
             // Failed answers are not counted, so the batch completes only if every command
             // eventually answers with a non-failed status.
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Failed)
+            if (dicCommands.ContainsKey(atc.ID.ToString()) && status != CommandStatus.Failed)
             {
                 iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     // Only OK removes the entry; other counted statuses stay in dicCommands and
                     // are reported as incomplete.

@@ -382,16 +382,16 @@ namespace GL300MT
         private void NUM_StoreCmdId_GTCMD_ValueChanged(object sender, EventArgs e)
         {
             
-            int cule_temp = Convert.ToInt32(NUM_StoreCmdId_GTCMD.Value);
+            int slot = Convert.ToInt32(NUM_StoreCmdId_GTCMD.Value);
             // The numeric value is used directly as an index into the stored list, so the
             // control's range must stay within the list bounds; an unread slot is null and resets
             // the fields.
-            READDATA_GTCMD_ITEM tmepBuffer = READDATA_GTCMD_ITEM_LIST[cule_temp];
-            if (tmepBuffer != null)
+            READDATA_GTCMD_ITEM storedItem = READDATA_GTCMD_ITEM_LIST[slot];
+            if (storedItem != null)
             { 
 
-                COB_Mode_GTCMD.SelectedIndex = tmepBuffer.Mode;
-                TB_CommandString_GTCMD.Text = tmepBuffer.cmdstring;
+                COB_Mode_GTCMD.SelectedIndex = storedItem.Mode;
+                TB_CommandString_GTCMD.Text = storedItem.cmdstring;
 
             }
             else
@@ -408,16 +408,16 @@ namespace GL300MT
             // The stored-slot index comes from NUM_GroupId_GTUDF, not NUM_StoreCmdId_GTUDF, so the
             // lookup follows the group id even though this handler is named for the store command
             // id.
-            int cule_temp = Convert.ToInt32(NUM_GroupId_GTUDF.Value);
-            READDATA_GTUDF_ITEM tmepBuffer = READDATA_GTUDF_ITEM_LIST[cule_temp];
-            if (tmepBuffer != null)
+            int slot = Convert.ToInt32(NUM_GroupId_GTUDF.Value);
+            READDATA_GTUDF_ITEM storedItem = READDATA_GTUDF_ITEM_LIST[slot];
+            if (storedItem != null)
             {
-                COB_Mode_GTUDF.SelectedIndex = tmepBuffer.mode;
+                COB_Mode_GTUDF.SelectedIndex = storedItem.mode;
 
 
                 // Both masks are widened to 64 bits before testing, so a list with more than 31
                 // items still maps item i to bit i without the shift wrapping around.
-                Int64 temp_mask = (Int64)tmepBuffer.int_mask;
+                Int64 temp_mask = (Int64)storedItem.int_mask;
                 CheckedListBox.ObjectCollection const_CLB_items2 = CLB_InputIdMask_GTUDF.Items;
                 for (int i = 0; i < const_CLB_items2.Count; i++)
                 {
@@ -425,14 +425,14 @@ namespace GL300MT
                     // of 0x5 checks items 0 and 2 and clears every other item.
                     CLB_InputIdMask_GTUDF.SetItemChecked(i, ((temp_mask & ((Int64)1 << i)) > 0));
                 }
-                NUM_DebounceTime_GTUDF.Value = tmepBuffer.debounce;
-                Int64 temp_sto_mask = (Int64)tmepBuffer.sto_mask;
+                NUM_DebounceTime_GTUDF.Value = storedItem.debounce;
+                Int64 temp_sto_mask = (Int64)storedItem.sto_mask;
                 CheckedListBox.ObjectCollection const_CLB_items3 = CLB_StocmdIdMask_GTUDF.Items;
                 for (int i = 0; i < const_CLB_items3.Count; i++)
                 {
                     CLB_StocmdIdMask_GTUDF.SetItemChecked(i, ((temp_sto_mask & ((Int64)1 << i)) > 0));
                 }
-                COB_StocmdAck_GTUDF.SelectedIndex = tmepBuffer.sto_ack;             
+                COB_StocmdAck_GTUDF.SelectedIndex = storedItem.sto_ack;             
             }
             else
             {
@@ -460,19 +460,19 @@ namespace GL300MT
         {
             // The selected GEO id indexes the stored list directly, so the list must hold at least
             // as many entries as the combo box has items; an empty slot is represented by null.
-            READDATA_GTGEO_ITEM tmepBuffer = READDATA_GTGEO_ITEM_LIST[CB_GEOID_GB_GTGEO_GeoFenceSetting.SelectedIndex];
-            if (tmepBuffer != null)
+            READDATA_GTGEO_ITEM storedItem = READDATA_GTGEO_ITEM_LIST[CB_GEOID_GB_GTGEO_GeoFenceSetting.SelectedIndex];
+            if (storedItem != null)
             {
                 // Writing SelectedIndex from inside its own SelectedIndexChanged handler re-enters
                 // this method only if the stored GEOID differs from the current index; when they
                 // match, WinForms raises no second event.
-                CB_GEOID_GB_GTGEO_GeoFenceSetting.SelectedIndex = tmepBuffer.GEOID;
-                CB_Mode_GB_GTGEO_GeoFenceSetting.SelectedIndex = tmepBuffer.Mode;
-                NUD_Longitude_GB_GTGEO_GeoFenceSetting.Value = tmepBuffer.Longitude;
-                NUD_Latitude_GB_GTGEO_GeoFenceSetting.Value = tmepBuffer.Latitude;
-                NUD_Radius_GB_GTGEO_GeoFenceSetting.Value = tmepBuffer.Radius;
-                NUD_CheckInterval_GB_GTGEO_GeoFenceSetting.Value = tmepBuffer.CheckInterval;
-                CHB_StateMode_GB_GTGEO_GeoFenceSetting.SelectedIndex = tmepBuffer.StateMode;
+                CB_GEOID_GB_GTGEO_GeoFenceSetting.SelectedIndex = storedItem.GEOID;
+                CB_Mode_GB_GTGEO_GeoFenceSetting.SelectedIndex = storedItem.Mode;
+                NUD_Longitude_GB_GTGEO_GeoFenceSetting.Value = storedItem.Longitude;
+                NUD_Latitude_GB_GTGEO_GeoFenceSetting.Value = storedItem.Latitude;
+                NUD_Radius_GB_GTGEO_GeoFenceSetting.Value = storedItem.Radius;
+                NUD_CheckInterval_GB_GTGEO_GeoFenceSetting.Value = storedItem.CheckInterval;
+                CHB_StateMode_GB_GTGEO_GeoFenceSetting.SelectedIndex = storedItem.StateMode;
             }
             else
             {

@@ -46,21 +46,20 @@ namespace GL300MT
             spCOM.DataReceived += new SerialDataReceivedEventHandler(spCOM_DataReceived);
         }
 
-        //fo=true , 表示編碼; fo=false , 表示解碼
-        public string Base64_Convert(string num, bool fo)
+        //encode=true , 表示編碼; encode=false , 表示解碼
+        public string Base64_Convert(string text, bool encode)
         {
             string result;
-            if (fo == true)
+            if (encode)
             {
-                string source = num;
                 // Encoding.Default is the machine's ANSI code page, so decoding must run under the
                 // same code page.
-                byte[] bytes = Encoding.Default.GetBytes(source);
+                byte[] bytes = Encoding.Default.GetBytes(text);
                 result = Convert.ToBase64String(bytes);
             }
             else
             {
-                byte[] bytes = Convert.FromBase64String(num);
+                byte[] bytes = Convert.FromBase64String(text);
                 result = Encoding.Default.GetString(bytes);
             }
             return result;
